@@ -10,13 +10,12 @@ namespace TORTEZA.SysMessagingItems
     {
         public static void Main(string[] args)
         {
+            var fields = typeof(ClientRequest).GetFields().Where(f => f.IsLiteral).ToList();
             foreach (string id in args)
             {
-                var field = typeof(ClientRequest).GetFields()
-                    .FirstOrDefault(f => f.IsLiteral && (string)f.GetValue(null) == id);
-                Console.WriteLine(field == null
-                    ? id + " -> not a known request"
-                    : id + " -> ClientRequest." + field.Name);
+                var field = fields.FirstOrDefault(f => (string)f.GetValue(null) == id);
+                Console.WriteLine(id + " -> " + (field == null
+                    ? "not a known request" : "ClientRequest." + field.Name));
             }
         }
     }
